@@ -112,8 +112,8 @@ namespace UMgrNetComObj
                 vrat.ObchodniNazev = odpoved1.VBAS[0].OF.Value;
                 // The numeric legal form code is cast straight to the enum, so a code the enum
                 // does not list keeps its number and still prints as that number.
-                vrat.PravniForma = (AresCiselniky.PravniForma)odpoved1.VBAS[0].PF.KPF;
-                vrat.PravniFormaText = odpoved1.VBAS[0].PF.NPF;
+                vrat.PravniForma = (AresCiselniky.PravniForma)odpoved1.VBAS[0].PF.LegalFormCode;
+                vrat.PravniFormaText = odpoved1.VBAS[0].PF.LegalFormName;
                 // Each character of this flag string is one register, read by fixed position;
                 // positions 0, 7, 12 and 15 to 18 are not read. A string shorter than 23
                 // characters throws and the method returns "".
@@ -160,20 +160,20 @@ namespace UMgrNetComObj
                 // register.
                 vrat.PriznakInsolvencniRejstrik = (psu[21] != 'N');
                 vrat.PriznakRejstrikSkolASkolskychZarizeni = (psu[22] == 'A');
-                vrat.AdresaTextem = odpoved1.VBAS[0].AA.AT;
-                vrat.CisloDoAdresy = odpoved1.VBAS[0].AA.CA;
-                vrat.Okres = odpoved1.VBAS[0].AA.NOK;
-                vrat.Obec = odpoved1.VBAS[0].AA.N;
-                vrat.Ulice = odpoved1.VBAS[0].AA.NU;
+                vrat.AdresaTextem = odpoved1.VBAS[0].AA.AddressText;
+                vrat.CisloDoAdresy = odpoved1.VBAS[0].AA.CountryCode;
+                vrat.Okres = odpoved1.VBAS[0].AA.DistrictName;
+                vrat.Obec = odpoved1.VBAS[0].AA.ElementName;
+                vrat.Ulice = odpoved1.VBAS[0].AA.CadastralAreaName;
                 // The house number is copied only when present, otherwise it stays 0.
-                if (odpoved1.VBAS[0].AA.CDSpecified == true)
+                if (odpoved1.VBAS[0].AA.HouseNumberSpecified == true)
                 {
-                    vrat.CisloDomovni = odpoved1.VBAS[0].AA.CD;
+                    vrat.CisloDomovni = odpoved1.VBAS[0].AA.HouseNumber;
                 }
-                vrat.CisloOrientacni = odpoved1.VBAS[0].AA.CO;
-                vrat.CastObce = odpoved1.VBAS[0].AA.NCO;
-                vrat.PSC = odpoved1.VBAS[0].AA.PSC;
-                vrat.KodAdresyUIR = odpoved1.VBAS[0].AA.AU.KA;
+                vrat.CisloOrientacni = odpoved1.VBAS[0].AA.OrientationNumber;
+                vrat.CastObce = odpoved1.VBAS[0].AA.MunicipalityName;
+                vrat.PSC = odpoved1.VBAS[0].AA.PostalCode;
+                vrat.KodAdresyUIR = odpoved1.VBAS[0].AA.UirAddressRecord.AddressPointCode;
                 SiAuto.Main.LogMessage("Zpracování načtených dat ukončeno");
                 SiAuto.Main.LogValue("data", vrat);
                 return vrat.ToString();
