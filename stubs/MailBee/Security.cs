@@ -21,7 +21,7 @@ namespace MailBee.Security
 
     public class Certificate
     {
-        public Certificate(X509Certificate2 certificate)
+        internal Certificate(X509Certificate2 certificate)
         {
             AsX509Certificate = certificate;
         }
