@@ -81,7 +81,17 @@ namespace UMgrNetComObj
                 dotazy.user_mail = "podpora@firma.example";
                 dotazy.answerNamespaceRequired = "http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.3";
                 SiAuto.Main.LogMessage("Probíhá načítání dat z registru");
-                Ares_odpovedi odpovedi = client.GetXmlFile(dotazy);
+                Ares_odpovedi odpovedi;
+                try
+                {
+                    odpovedi = client.GetXmlFile(dotazy);
+                    client.Close();
+                }
+                catch
+                {
+                    client.Abort();
+                    throw;
+                }
                 SiAuto.Main.LogMessage("Načítání dat z registru ukončeno");
                 // An empty answer array means no result; a null array throws and is caught below,
                 // also giving "".
