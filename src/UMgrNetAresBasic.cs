@@ -171,17 +171,17 @@ namespace UMgrNetComObj
                 vrat.PriznakInsolvencniRejstrik = (psu[21] != 'N');
                 vrat.PriznakRejstrikSkolASkolskychZarizeni = (psu[22] == 'A');
                 vrat.AdresaTextem = odpoved1.VBAS[0].AA.AddressText;
-                vrat.CisloDoAdresy = odpoved1.VBAS[0].AA.CountryCode;
+                vrat.CisloDoAdresy = odpoved1.VBAS[0].AA.AddressNumber;
                 vrat.Okres = odpoved1.VBAS[0].AA.DistrictName;
-                vrat.Obec = odpoved1.VBAS[0].AA.ElementName;
-                vrat.Ulice = odpoved1.VBAS[0].AA.CadastralAreaName;
+                vrat.Obec = odpoved1.VBAS[0].AA.MunicipalityName;
+                vrat.Ulice = odpoved1.VBAS[0].AA.StreetName;
                 // The house number is copied only when present, otherwise it stays 0.
                 if (odpoved1.VBAS[0].AA.HouseNumberSpecified == true)
                 {
                     vrat.CisloDomovni = odpoved1.VBAS[0].AA.HouseNumber;
                 }
                 vrat.CisloOrientacni = odpoved1.VBAS[0].AA.OrientationNumber;
-                vrat.CastObce = odpoved1.VBAS[0].AA.MunicipalityName;
+                vrat.CastObce = odpoved1.VBAS[0].AA.MunicipalPartName;
                 vrat.PSC = odpoved1.VBAS[0].AA.PostalCode;
                 vrat.KodAdresyUIR = odpoved1.VBAS[0].AA.UirAddressRecord.AddressPointCode;
                 SiAuto.Main.LogMessage("Zpracování načtených dat ukončeno");

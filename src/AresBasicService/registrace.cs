@@ -419,25 +419,25 @@ namespace UMgrNetComObj.AresBasicService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("KS", Order=1)]
-        public string ZoneCode {
+        public string CountryCode {
             get {
                 return this.ksField;
             }
             set {
                 this.ksField = value;
-                this.RaisePropertyChanged("ZoneCode");
+                this.RaisePropertyChanged("CountryCode");
             }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("NS", Order=2)]
-        public string StreetName {
+        public string CountryName {
             get {
                 return this.nsField;
             }
             set {
                 this.nsField = value;
-                this.RaisePropertyChanged("StreetName");
+                this.RaisePropertyChanged("CountryName");
             }
         }
 
@@ -455,25 +455,25 @@ namespace UMgrNetComObj.AresBasicService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("N", Order=4)]
-        public string ElementName {
+        public string MunicipalityName {
             get {
                 return this.nField;
             }
             set {
                 this.nField = value;
-                this.RaisePropertyChanged("ElementName");
+                this.RaisePropertyChanged("MunicipalityName");
             }
         }
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("NCO", Order=5)]
-        public string MunicipalityName {
+        public string MunicipalPartName {
             get {
                 return this.nCOField;
             }
             set {
                 this.nCOField = value;
-                this.RaisePropertyChanged("MunicipalityName");
+                this.RaisePropertyChanged("MunicipalPartName");
             }
         }
 
@@ -491,13 +491,13 @@ namespace UMgrNetComObj.AresBasicService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("NU", Order=7)]
-        public string CadastralAreaName {
+        public string StreetName {
             get {
                 return this.nuField;
             }
             set {
                 this.nuField = value;
-                this.RaisePropertyChanged("CadastralAreaName");
+                this.RaisePropertyChanged("StreetName");
             }
         }
 
@@ -563,13 +563,13 @@ namespace UMgrNetComObj.AresBasicService {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("CA", Order=11)]
-        public string CountryCode {
+        public string AddressNumber {
             get {
                 return this.caField;
             }
             set {
                 this.caField = value;
-                this.RaisePropertyChanged("CountryCode");
+                this.RaisePropertyChanged("AddressNumber");
             }
         }
 
