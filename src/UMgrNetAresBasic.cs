@@ -69,14 +69,11 @@ namespace UMgrNetComObj
                 HttpSoapBasicClient client = new HttpSoapBasicClient();
                 Ares_dotazy dotazy = new Ares_dotazy();
                 dotazy.vystup_format = vystup_format.XML;
-                dotaz odpoved = new dotaz();
-                ItemsChoiceType[] choices = new ItemsChoiceType[] { ItemsChoiceType.ICO };
-                object[] items = new object[1];
-                items[0] = ico;
-                odpoved.Items = items;
-                odpoved.ItemsElementName = choices;
-                odpoved.Pomocne_ID = 1;
-                dotazy.Dotaz = new dotaz[] { odpoved };
+                dotaz dotazIco = new dotaz();
+                dotazIco.Items = new object[] { ico };
+                dotazIco.ItemsElementName = new ItemsChoiceType[] { ItemsChoiceType.ICO };
+                dotazIco.Pomocne_ID = 1;
+                dotazy.Dotaz = new dotaz[] { dotazIco };
                 dotazy.dotaz_typ = ares_dotaz_typ.Basic;
                 dotazy.user_mail = "podpora@firma.example";
                 dotazy.answerNamespaceRequired = "http://wwwinfo.mfcr.cz/ares/xml_doc/schemas/ares/ares_answer_basic/v_1.0.3";
@@ -100,34 +97,34 @@ namespace UMgrNetComObj
                     SiAuto.Main.LogError("odpovedi.Odpoved.Count() < 1");
                     return "";
                 }
-                odpoved_basic odpoved1 = odpovedi.Odpoved[0];
-                if (odpoved1.VBAS.Count() < 1)
+                odpoved_basic odpoved = odpovedi.Odpoved[0];
+                if (odpoved.VBAS.Count() < 1)
                 {
                     SiAuto.Main.LogError("odpoved.VBAS.Count() < 1");
                     return "";
                 }
-                vrat.IC = odpoved1.VBAS[0].ICO.Value;
-                if (odpoved1.VBAS[0].DIC != null)
+                vrat.IC = odpoved.VBAS[0].ICO.Value;
+                if (odpoved.VBAS[0].DIC != null)
                 {
-                    vrat.DIC = odpoved1.VBAS[0].DIC.Value;
+                    vrat.DIC = odpoved.VBAS[0].DIC.Value;
                 }
-                if (odpoved1.VBAS[0].DVSpecified == true)
+                if (odpoved.VBAS[0].DVSpecified == true)
                 {
-                    vrat.DatumVzniku = odpoved1.VBAS[0].DV;
+                    vrat.DatumVzniku = odpoved.VBAS[0].DV;
                 }
-                if (odpoved1.VBAS[0].DZSpecified == true)
+                if (odpoved.VBAS[0].DZSpecified == true)
                 {
-                    vrat.DatumZaniku = odpoved1.VBAS[0].DZ;
+                    vrat.DatumZaniku = odpoved.VBAS[0].DZ;
                 }
-                vrat.ObchodniNazev = odpoved1.VBAS[0].OF.Value;
+                vrat.ObchodniNazev = odpoved.VBAS[0].OF.Value;
                 // The numeric legal form code is cast straight to the enum, so a code the enum
                 // does not list keeps its number and still prints as that number.
-                vrat.PravniForma = (AresCiselniky.PravniForma)odpoved1.VBAS[0].PF.LegalFormCode;
-                vrat.PravniFormaText = odpoved1.VBAS[0].PF.LegalFormName;
+                vrat.PravniForma = (AresCiselniky.PravniForma)odpoved.VBAS[0].PF.LegalFormCode;
+                vrat.PravniFormaText = odpoved.VBAS[0].PF.LegalFormName;
                 // Each character of this flag string is one register, read by fixed position;
                 // positions 0, 7, 12 and 15 to 18 are not read. A string shorter than 23
                 // characters throws and the method returns "".
-                string psu = odpoved1.VBAS[0].PSU;
+                string psu = odpoved.VBAS[0].PSU;
                 vrat.PriznakObchodniRejstrik = (psu[1] == 'A');
                 vrat.PriznakRegistrEkonomickychSubjektu = (psu[2] == 'A');
                 vrat.PriznakRegistrZivnostenskehoPodnikani = (psu[3] == 'A');
@@ -170,20 +167,20 @@ namespace UMgrNetComObj
                 // register.
                 vrat.PriznakInsolvencniRejstrik = (psu[21] != 'N');
                 vrat.PriznakRejstrikSkolASkolskychZarizeni = (psu[22] == 'A');
-                vrat.AdresaTextem = odpoved1.VBAS[0].AA.AddressText;
-                vrat.CisloDoAdresy = odpoved1.VBAS[0].AA.AddressNumber;
-                vrat.Okres = odpoved1.VBAS[0].AA.DistrictName;
-                vrat.Obec = odpoved1.VBAS[0].AA.MunicipalityName;
-                vrat.Ulice = odpoved1.VBAS[0].AA.StreetName;
+                vrat.AdresaTextem = odpoved.VBAS[0].AA.AddressText;
+                vrat.CisloDoAdresy = odpoved.VBAS[0].AA.AddressNumber;
+                vrat.Okres = odpoved.VBAS[0].AA.DistrictName;
+                vrat.Obec = odpoved.VBAS[0].AA.MunicipalityName;
+                vrat.Ulice = odpoved.VBAS[0].AA.StreetName;
                 // The house number is copied only when present, otherwise it stays 0.
-                if (odpoved1.VBAS[0].AA.HouseNumberSpecified == true)
+                if (odpoved.VBAS[0].AA.HouseNumberSpecified == true)
                 {
-                    vrat.CisloDomovni = odpoved1.VBAS[0].AA.HouseNumber;
+                    vrat.CisloDomovni = odpoved.VBAS[0].AA.HouseNumber;
                 }
-                vrat.CisloOrientacni = odpoved1.VBAS[0].AA.OrientationNumber;
-                vrat.CastObce = odpoved1.VBAS[0].AA.MunicipalPartName;
-                vrat.PSC = odpoved1.VBAS[0].AA.PostalCode;
-                vrat.KodAdresyUIR = odpoved1.VBAS[0].AA.UirAddressRecord.AddressPointCode;
+                vrat.CisloOrientacni = odpoved.VBAS[0].AA.OrientationNumber;
+                vrat.CastObce = odpoved.VBAS[0].AA.MunicipalPartName;
+                vrat.PSC = odpoved.VBAS[0].AA.PostalCode;
+                vrat.KodAdresyUIR = odpoved.VBAS[0].AA.UirAddressRecord.AddressPointCode;
                 SiAuto.Main.LogMessage("Zpracování načtených dat ukončeno");
                 SiAuto.Main.LogValue("data", vrat);
                 return vrat.ToString();
