@@ -51,7 +51,7 @@ namespace UMgrNetComObj
             // The last field is "1" only when the legal form code lies in 100..108 inclusive, e.g.
             // 101 gives "1" and 109 gives "0". Unset dates print as 01.01.0001 and an unset house
             // number as 0, because DateTime and int default there.
-            return $"{IC}|{DIC}|{DatumVzniku:dd.MM.yyyy}|{DatumZaniku:dd.MM.yyyy}|{ObchodniNazev}|{(int)PravniForma}|{Ulice}|{CisloDomovni}|{CisloOrientacni}|{Obec}|{CastObce}|{PSC}|{(((int)PravniForma >= 100) && ((int)PravniForma <= 108) ? "1" : "0")}";
+            return $"{IC}|{DIC}|{DatumVzniku:dd.MM.yyyy}|{DatumZaniku:dd.MM.yyyy}|{ObchodniNazev}|{(int)PravniForma}|{Ulice}|{CisloDomovni}|{CisloOrientacni}|{Obec}|{CastObce}|{PSC}|{((PravniForma >= AresCiselniky.PravniForma.PodnikajiciOsobaTuzemska) && (PravniForma <= AresCiselniky.PravniForma.ZemedelskyPodnikatelFyzickaOsobaZapsanaVObchodnimRejstriku) ? "1" : "0")}";
         }
     }
 }
