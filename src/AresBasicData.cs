@@ -26,7 +26,7 @@ namespace UMgrNetComObj
         public bool PriznakCentralniEvidenceUpadcuVyrovnani { get; set; }
         public bool PriznakCentralniEvidenceDotaciZRozpoctu { get; set; }
         public bool PriznakRegistrOrganizaciARIS { get; set; }
-        public bool PriznakRegistrCikrviANabozenskychSpolecnosti { get; set; }
+        public bool PriznakRegistrCirkviANabozenskychSpolecnosti { get; set; }
         public AresCiselniky.PolitickaCinnost PriznakSeznamPolitickychStranAHnuti { get; set; }
         public bool PriznakSeznamObcanskychSdruzeniASpolku { get; set; }
         public bool PriznakZemedelskyRejstrik { get; set; }

@@ -147,7 +147,7 @@ namespace UMgrNetComObj
                 vrat.PriznakCentralniEvidenceUpadcuVyrovnani = (psu[9] == 'A');
                 vrat.PriznakCentralniEvidenceDotaciZRozpoctu = (psu[10] == 'A');
                 vrat.PriznakRegistrOrganizaciARIS = (psu[11] == 'A');
-                vrat.PriznakRegistrCikrviANabozenskychSpolecnosti = (psu[13] == 'A');
+                vrat.PriznakRegistrCirkviANabozenskychSpolecnosti = (psu[13] == 'A');
                 // Same pattern for political parties: 'A' active, 'P' suspended, anything else no.
                 if (psu[14] == 'A')
                 {
