@@ -53,7 +53,7 @@ namespace UMgrNetComObj
                 Certificate certif = null;
                 using (Smtp oSmtp = new Smtp())
                 {
-                    SmtpServer server1 = new SmtpServer(server, port, SmtpConnectTo.Any)
+                    SmtpServer smtpServer = new SmtpServer(server, port, SmtpConnectTo.Any)
                     {
                         SslProtocol = MailBee.Security.SecurityProtocol.Auto
                     };
@@ -61,12 +61,12 @@ namespace UMgrNetComObj
                     // the server is used without credentials.
                     if (!string.IsNullOrEmpty(login) && (!string.IsNullOrEmpty(heslo)))
                     {
-                        server1.AccountName = login;
-                        server1.Password = heslo;
-                        server1.AuthMethods = AuthenticationMethods.SaslClientCramMd5 | AuthenticationMethods.SaslClientDigestMd5 | AuthenticationMethods.SaslClientLogin | AuthenticationMethods.SaslClientOAuth2;
-                        server1.AuthOptions = AuthenticationOptions.PreferCredentialsSpecifiedHere;
+                        smtpServer.AccountName = login;
+                        smtpServer.Password = heslo;
+                        smtpServer.AuthMethods = AuthenticationMethods.SaslClientCramMd5 | AuthenticationMethods.SaslClientDigestMd5 | AuthenticationMethods.SaslClientLogin | AuthenticationMethods.SaslClientOAuth2;
+                        smtpServer.AuthOptions = AuthenticationOptions.PreferCredentialsSpecifiedHere;
                     }
-                    oSmtp.SmtpServers.Add(server1);
+                    oSmtp.SmtpServers.Add(smtpServer);
                     oSmtp.From.AsString = $"{fromName} <{fromEmail}>";
                     SiAuto.Main.LogMessage("Inicializuje se vlastnost To");
                     oSmtp.To.Clear();
